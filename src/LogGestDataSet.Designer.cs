@@ -11,12 +11,527 @@ namespace BarPick {
     [global::System.Xml.Serialization.XmlRootAttribute("LogGestDataSet")]
     [global::System.ComponentModel.Design.HelpKeywordAttribute("vs.data.DataSet")]
     public partial class LogGestDataSet : global::System.Data.DataSet {
+        
+        private vw_gest_articoDataTable tablevw_gest_artico;
+        
+        private vw_gest_movmagDataTable tablevw_gest_movmag;
+        
+        private vw_gest_testmagDataTable tablevw_gest_testmag;
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        public LogGestDataSet() {
+            this.BeginInit();
+            this.InitClass();
+            this.EndInit();
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vw_gest_articoDataTable vw_gest_artico {
+            get {
+                return this.tablevw_gest_artico;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vw_gest_movmagDataTable vw_gest_movmag {
+            get {
+                return this.tablevw_gest_movmag;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        [global::System.ComponentModel.Browsable(false)]
+        [global::System.ComponentModel.DesignerSerializationVisibility(global::System.ComponentModel.DesignerSerializationVisibility.Content)]
+        public vw_gest_testmagDataTable vw_gest_testmag {
+            get {
+                return this.tablevw_gest_testmag;
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        internal void InitVars() {
+            this.tablevw_gest_artico = ((vw_gest_articoDataTable)(base.Tables["vw_gest_artico"]));
+            if ((this.tablevw_gest_artico != null)) {
+                this.tablevw_gest_artico.InitVars();
+            }
+            this.tablevw_gest_movmag = ((vw_gest_movmagDataTable)(base.Tables["vw_gest_movmag"]));
+            if ((this.tablevw_gest_movmag != null)) {
+                this.tablevw_gest_movmag.InitVars();
+            }
+            this.tablevw_gest_testmag = ((vw_gest_testmagDataTable)(base.Tables["vw_gest_testmag"]));
+            if ((this.tablevw_gest_testmag != null)) {
+                this.tablevw_gest_testmag.InitVars();
+            }
+        }
+        
+        [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+        [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+        private void InitClass() {
+            this.DataSetName = "LogGestDataSet";
+            this.Prefix = "";
+            this.Namespace = "http://tempuri.org/LogGestDataSet.xsd";
+            this.EnforceConstraints = true;
+            this.tablevw_gest_artico = new vw_gest_articoDataTable();
+            base.Tables.Add(this.tablevw_gest_artico);
+            this.tablevw_gest_movmag = new vw_gest_movmagDataTable();
+            base.Tables.Add(this.tablevw_gest_movmag);
+            this.tablevw_gest_testmag = new vw_gest_testmagDataTable();
+            base.Tables.Add(this.tablevw_gest_testmag);
+        }
+        
         /// <summary>
         ///Represents the strongly named DataTable class.
         ///</summary>
         [global::System.Serializable()]
         [global::System.Xml.Serialization.XmlSchemaProviderAttribute("GetTypedTableSchema")]
         public partial class vw_gest_articoDataTable : global::System.Data.TypedTableBase<vw_gest_articoRow> {
+            
+            private global::System.Data.DataColumn columnts;
+            
+            private global::System.Data.DataColumn columncodditt;
+            
+            private global::System.Data.DataColumn columnar_codart;
+            
+            private global::System.Data.DataColumn columnar_codalt;
+            
+            private global::System.Data.DataColumn columnar_descr;
+            
+            private global::System.Data.DataColumn columnar_desint;
+            
+            private global::System.Data.DataColumn columnar_tipo;
+            
+            private global::System.Data.DataColumn columnar_unmis;
+            
+            private global::System.Data.DataColumn columnar_unmis2;
+            
+            private global::System.Data.DataColumn columnar_conver;
+            
+            private global::System.Data.DataColumn columnar_confez2;
+            
+            private global::System.Data.DataColumn columnar_qtacon2;
+            
+            private global::System.Data.DataColumn columnar_forn;
+            
+            private global::System.Data.DataColumn columnar_forn2;
+            
+            private global::System.Data.DataColumn columnar_codiva;
+            
+            private global::System.Data.DataColumn columnar_gruppo;
+            
+            private global::System.Data.DataColumn columnar_sotgru;
+            
+            private global::System.Data.DataColumn columnar_controp;
+            
+            private global::System.Data.DataColumn columnar_catlifo;
+            
+            private global::System.Data.DataColumn columnar_claprov;
+            
+            private global::System.Data.DataColumn columnar_clascon;
+            
+            private global::System.Data.DataColumn columnar_ubicaz;
+            
+            private global::System.Data.DataColumn columnar_scomin;
+            
+            private global::System.Data.DataColumn columnar_scomax;
+            
+            private global::System.Data.DataColumn columnar_minord;
+            
+            private global::System.Data.DataColumn columnar_ggrior;
+            
+            private global::System.Data.DataColumn columnar_sostit;
+            
+            private global::System.Data.DataColumn columnar_controa;
+            
+            private global::System.Data.DataColumn columnar_reparto;
+            
+            private global::System.Data.DataColumn columnar_stalist;
+            
+            private global::System.Data.DataColumn columnar_ultagg;
+            
+            private global::System.Data.DataColumn columnar_contriva;
+            
+            private global::System.Data.DataColumn columnar_oragg;
+            
+            private global::System.Data.DataColumn columnar_datins;
+            
+            private global::System.Data.DataColumn columnar_orins;
+            
+            private global::System.Data.DataColumn columnar_tipprom;
+            
+            private global::System.Data.DataColumn columnar_famprod;
+            
+            private global::System.Data.DataColumn columnar_numecr;
+            
+            private global::System.Data.DataColumn columnar_areacm3;
+            
+            private global::System.Data.DataColumn columnar_codvuo;
+            
+            private global::System.Data.DataColumn columnar_flricmar;
+            
+            private global::System.Data.DataColumn columnar_codpdon;
+            
+            private global::System.Data.DataColumn columnar_ricar1;
+            
+            private global::System.Data.DataColumn columnar_ricar2;
+            
+            private global::System.Data.DataColumn columnar_garacq;
+            
+            private global::System.Data.DataColumn columnar_garven;
+            
+            private global::System.Data.DataColumn columnar_gesvar;
+            
+            private global::System.Data.DataColumn columnar_prevar;
+            
+            private global::System.Data.DataColumn columnar_prorig;
+            
+            private global::System.Data.DataColumn columnar_percvst;
+            
+            private global::System.Data.DataColumn columnar_codnomc;
+            
+            private global::System.Data.DataColumn columnar_pesolor;
+            
+            private global::System.Data.DataColumn columnar_pesonet;
+            
+            private global::System.Data.DataColumn columnar_paeorig;
+            
+            private global::System.Data.DataColumn columnar_livmindb;
+            
+            private global::System.Data.DataColumn columnar_coddb;
+            
+            private global::System.Data.DataColumn columnar_stainv;
+            
+            private global::System.Data.DataColumn columnar_stasche;
+            
+            private global::System.Data.DataColumn columnar_geslotti;
+            
+            private global::System.Data.DataColumn columnar_inesaur;
+            
+            private global::System.Data.DataColumn columnar_note;
+            
+            private global::System.Data.DataColumn columnar_tipoopz;
+            
+            private global::System.Data.DataColumn columnar_polriord;
+            
+            private global::System.Data.DataColumn columnar_gescomm;
+            
+            private global::System.Data.DataColumn columnar_fpfence;
+            
+            private global::System.Data.DataColumn columnar_rrfence;
+            
+            private global::System.Data.DataColumn columnar_sostituito;
+            
+            private global::System.Data.DataColumn columnar_critico;
+            
+            private global::System.Data.DataColumn columnar_codroot;
+            
+            private global::System.Data.DataColumn columnar_codvar1;
+            
+            private global::System.Data.DataColumn columnar_codvar2;
+            
+            private global::System.Data.DataColumn columnar_codvar3;
+            
+            private global::System.Data.DataColumn columnar_formula;
+            
+            private global::System.Data.DataColumn columnar_nummisure;
+            
+            private global::System.Data.DataColumn columnar_contros;
+            
+            private global::System.Data.DataColumn columnar_pesoca;
+            
+            private global::System.Data.DataColumn columnar_gestmatr;
+            
+            private global::System.Data.DataColumn columnar_umdapr;
+            
+            private global::System.Data.DataColumn columnar_magstock;
+            
+            private global::System.Data.DataColumn columnar_magprod;
+            
+            private global::System.Data.DataColumn columnar_magvend;
+            
+            private global::System.Data.DataColumn columnar_umintra2;
+            
+            private global::System.Data.DataColumn columnar_codappr;
+            
+            private global::System.Data.DataColumn columnar_codmarc;
+            
+            private global::System.Data.DataColumn columnar_tipokit;
+            
+            private global::System.Data.DataColumn columnar_perqta;
+            
+            private global::System.Data.DataColumn columnar_fcorrlt;
+            
+            private global::System.Data.DataColumn columnar_magnoconf;
+            
+            private global::System.Data.DataColumn columnar_codtipa;
+            
+            private global::System.Data.DataColumn columnar_verdb;
+            
+            private global::System.Data.DataColumn columnar_blocco;
+            
+            private global::System.Data.DataColumn columnar_um4;
+            
+            private global::System.Data.DataColumn columnar_umdapra;
+            
+            private global::System.Data.DataColumn columnar_umpdapr;
+            
+            private global::System.Data.DataColumn columnar_umpdapra;
+            
+            private global::System.Data.DataColumn columnar_opnome;
+            
+            private global::System.Data.DataColumn columnar_gif1;
+            
+            private global::System.Data.DataColumn columnar_gif2;
+            
+            private global::System.Data.DataColumn columnar_ggant;
+            
+            private global::System.Data.DataColumn columnar_ggpost;
+            
+            private global::System.Data.DataColumn columnar_gescon;
+            
+            private global::System.Data.DataColumn columnar_flmod;
+            
+            private global::System.Data.DataColumn columnar_codimba;
+            
+            private global::System.Data.DataColumn columnar_misura1;
+            
+            private global::System.Data.DataColumn columnar_misura2;
+            
+            private global::System.Data.DataColumn columnar_misura3;
+            
+            private global::System.Data.DataColumn columnar_gesubic;
+            
+            private global::System.Data.DataColumn columnar_gesfasi;
+            
+            private global::System.Data.DataColumn columnar_ultfase;
+            
+            private global::System.Data.DataColumn columnar_volume;
+            
+            private global::System.Data.DataColumn columnar_makebuy;
+            
+            private global::System.Data.DataColumn columnar_sublotto;
+            
+            private global::System.Data.DataColumn columnar_maxlotto;
+            
+            private global::System.Data.DataColumn columnar_ggragg;
+            
+            private global::System.Data.DataColumn columnar_ripriord;
+            
+            private global::System.Data.DataColumn columnar_perragg;
+            
+            private global::System.Data.DataColumn columnar_gestser;
+            
+            private global::System.Data.DataColumn columnar_tipitemcp3;
+            
+            private global::System.Data.DataColumn columnar_codtagl;
+            
+            private global::System.Data.DataColumn columnar_anno;
+            
+            private global::System.Data.DataColumn columnar_codstag;
+            
+            private global::System.Data.DataColumn columnar_cartric;
+            
+            private global::System.Data.DataColumn columnar_cartcanas;
+            
+            private global::System.Data.DataColumn columnar_cartcanol;
+            
+            private global::System.Data.DataColumn columnar_scosic;
+            
+            private global::System.Data.DataColumn columnar_ubicst;
+            
+            private global::System.Data.DataColumn columnar_ubicpr;
+            
+            private global::System.Data.DataColumn columnar_ubicri;
+            
+            private global::System.Data.DataColumn columnar_ubicus;
+            
+            private global::System.Data.DataColumn columnar_staeti;
+            
+            private global::System.Data.DataColumn columnar_codgrlo;
+            
+            private global::System.Data.DataColumn columnar_indrot;
+            
+            private global::System.Data.DataColumn columnar_scominpk;
+            
+            private global::System.Data.DataColumn columnar_converp;
+            
+            private global::System.Data.DataColumn columnar_staetip;
+            
+            private global::System.Data.DataColumn columnar_coddica;
+            
+            private global::System.Data.DataColumn columnar_coddicv;
+            
+            private global::System.Data.DataColumn columnar_codtcdc;
+            
+            private global::System.Data.DataColumn columnar_codcla1;
+            
+            private global::System.Data.DataColumn columnar_codcla2;
+            
+            private global::System.Data.DataColumn columnar_codcla3;
+            
+            private global::System.Data.DataColumn columnar_codcla4;
+            
+            private global::System.Data.DataColumn columnar_codtlox;
+            
+            private global::System.Data.DataColumn columnar_tipscarlotx;
+            
+            private global::System.Data.DataColumn columnar_flgift;
+            
+            private global::System.Data.DataColumn columnar_codcla5;
+            
+            private global::System.Data.DataColumn columnar_consmrp;
+            
+            private global::System.Data.DataColumn columnar_codseat;
+            
+            private global::System.Data.DataColumn columnar_webvis;
+            
+            private global::System.Data.DataColumn columnar_webusat;
+            
+            private global::System.Data.DataColumn columnar_webvend;
+            
+            private global::System.Data.DataColumn columnar_dtorgif1;
+            
+            private global::System.Data.DataColumn columnar_dtorgif2;
+            
+            private global::System.Data.DataColumn columnar_xtipo1;
+            
+            private global::System.Data.DataColumn columnar_xtipo2;
+            
+            private global::System.Data.DataColumn columnar_xtipo3;
+            
+            private global::System.Data.DataColumn columnar_xdescr1;
+            
+            private global::System.Data.DataColumn columnar_xdescr2;
+            
+            private global::System.Data.DataColumn columnar_xdescr3;
+            
+            private global::System.Data.DataColumn columnar_xdescr4;
+            
+            private global::System.Data.DataColumn columnar_xdescr5;
+            
+            private global::System.Data.DataColumn columnar_xdescr6;
+            
+            private global::System.Data.DataColumn columnar_xdescr7;
+            
+            private global::System.Data.DataColumn columnar_xdescr8;
+            
+            private global::System.Data.DataColumn columnar_xdescr9;
+            
+            private global::System.Data.DataColumn columnar_xdescr10;
+            
+            private global::System.Data.DataColumn columnar_xdesext1;
+            
+            private global::System.Data.DataColumn columnar_xdesext2;
+            
+            private global::System.Data.DataColumn columnar_xdesext3;
+            
+            private global::System.Data.DataColumn columnar_xmemo1;
+            
+            private global::System.Data.DataColumn columnar_xmemo2;
+            
+            private global::System.Data.DataColumn columnar_xdata1;
+            
+            private global::System.Data.DataColumn columnar_xdata2;
+            
+            private global::System.Data.DataColumn columnar_xdata3;
+            
+            private global::System.Data.DataColumn columnar_xdata4;
+            
+            private global::System.Data.DataColumn columnar_xdata5;
+            
+            private global::System.Data.DataColumn columnar_xnum1;
+            
+            private global::System.Data.DataColumn columnar_xnum2;
+            
+            private global::System.Data.DataColumn columnar_xnum3;
+            
+            private global::System.Data.DataColumn columnar_xnum4;
+            
+            private global::System.Data.DataColumn columnar_xnum5;
+            
+            private global::System.Data.DataColumn columnar_xnum6;
+            
+            private global::System.Data.DataColumn columnar_xnum7;
+            
+            private global::System.Data.DataColumn columnar_xnum8;
+            
+            private global::System.Data.DataColumn columnar_xnum9;
+            
+            private global::System.Data.DataColumn columnar_xnum10;
+            
+            private global::System.Data.DataColumn columnar_xcheck1;
+            
+            private global::System.Data.DataColumn columnar_xcheck2;
+            
+            private global::System.Data.DataColumn columnar_xcheck3;
+            
+            private global::System.Data.DataColumn columnar_xcheck4;
+            
+            private global::System.Data.DataColumn columnar_xcheck5;
+            
+            private global::System.Data.DataColumn columnar_xcheck6;
+            
+            private global::System.Data.DataColumn columnar_xcheck7;
+            
+            private global::System.Data.DataColumn columnar_xcheck8;
+            
+            private global::System.Data.DataColumn columnar_xcheck9;
+            
+            private global::System.Data.DataColumn columnar_xcheck10;
+            
+            private global::System.Data.DataColumn columnar_xcombo1;
+            
+            private global::System.Data.DataColumn columnar_xcombo2;
+            
+            private global::System.Data.DataColumn columnar_xcombo3;
+            
+            private global::System.Data.DataColumn columnar_deterior;
+            
+            private global::System.Data.DataColumn columnar_tstipospesa;
+            
+            private global::System.Data.DataColumn columnar_hhcodsito;
+            
+            private global::System.Data.DataColumn columnar_codramo;
+            
+            private global::System.Data.DataColumn columnar_hhspec;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public vw_gest_articoDataTable() {
+                this.TableName = "vw_gest_artico";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataColumn ar_descrColumn {
+                get {
+                    return this.columnar_descr;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vw_gest_articoRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(vw_gest_articoRow);
+            }
+            
             [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
             [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
             public vw_gest_articoRow Addvw_gest_articoRow(
@@ -664,6 +1179,1036 @@ namespace BarPick {
                 this.columnar_hhcodsito = base.Columns["ar_hhcodsito"];
                 this.columnar_codramo = base.Columns["ar_codramo"];
                 this.columnar_hhspec = base.Columns["ar_hhspec"];
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class vw_gest_movmagDataTable : global::System.Data.TypedTableBase<vw_gest_movmagRow> {
+            
+            private global::System.Data.DataColumn columnts;
+            
+            private global::System.Data.DataColumn columncodditt;
+            
+            private global::System.Data.DataColumn columnmm_tipork;
+            
+            private global::System.Data.DataColumn columnmm_anno;
+            
+            private global::System.Data.DataColumn columnmm_serie;
+            
+            private global::System.Data.DataColumn columnmm_numdoc;
+            
+            private global::System.Data.DataColumn columnmm_riga;
+            
+            private global::System.Data.DataColumn columnmm_magaz;
+            
+            private global::System.Data.DataColumn columnmm_magaz2;
+            
+            private global::System.Data.DataColumn columnmm_causale;
+            
+            private global::System.Data.DataColumn columnmm_causale2;
+            
+            private global::System.Data.DataColumn columnmm_codart;
+            
+            private global::System.Data.DataColumn columnmm_unmis;
+            
+            private global::System.Data.DataColumn columnmm_descr;
+            
+            private global::System.Data.DataColumn columnmm_colli;
+            
+            private global::System.Data.DataColumn columnmm_quant;
+            
+            private global::System.Data.DataColumn columnmm_prezzo;
+            
+            private global::System.Data.DataColumn columnmm_scont1;
+            
+            private global::System.Data.DataColumn columnmm_scont2;
+            
+            private global::System.Data.DataColumn columnmm_scont3;
+            
+            private global::System.Data.DataColumn columnmm_codiva;
+            
+            private global::System.Data.DataColumn columnmm_preziva;
+            
+            private global::System.Data.DataColumn columnmm_prezvalc;
+            
+            private global::System.Data.DataColumn columnmm_controp;
+            
+            private global::System.Data.DataColumn columnmm_provv;
+            
+            private global::System.Data.DataColumn columnmm_commen;
+            
+            private global::System.Data.DataColumn columnmm_flelab;
+            
+            private global::System.Data.DataColumn columnmm_flcom;
+            
+            private global::System.Data.DataColumn columnmm_flstat;
+            
+            private global::System.Data.DataColumn columnmm_ortipo;
+            
+            private global::System.Data.DataColumn columnmm_oranno;
+            
+            private global::System.Data.DataColumn columnmm_orserie;
+            
+            private global::System.Data.DataColumn columnmm_ornum;
+            
+            private global::System.Data.DataColumn columnmm_orriga;
+            
+            private global::System.Data.DataColumn columnmm_salcon;
+            
+            private global::System.Data.DataColumn columnmm_matric;
+            
+            private global::System.Data.DataColumn columnmm_stasino;
+            
+            private global::System.Data.DataColumn columnmm_prelist;
+            
+            private global::System.Data.DataColumn columnmm_codnomc;
+            
+            private global::System.Data.DataColumn columnmm_massakg;
+            
+            private global::System.Data.DataColumn columnmm_massaum2;
+            
+            private global::System.Data.DataColumn columnmm_valstat;
+            
+            private global::System.Data.DataColumn columnmm_proorig;
+            
+            private global::System.Data.DataColumn columnmm_provv2;
+            
+            private global::System.Data.DataColumn columnmm_percvst;
+            
+            private global::System.Data.DataColumn columnmm_codcfam;
+            
+            private global::System.Data.DataColumn columnmm_commeca;
+            
+            private global::System.Data.DataColumn columnmm_subcommeca;
+            
+            private global::System.Data.DataColumn columnmm_valore;
+            
+            private global::System.Data.DataColumn columnmm_qtadisimp;
+            
+            private global::System.Data.DataColumn columnmm_coldisimp;
+            
+            private global::System.Data.DataColumn columnmm_valdisimp;
+            
+            private global::System.Data.DataColumn columnmm_lotto;
+            
+            private global::System.Data.DataColumn columnmm_qtafatt;
+            
+            private global::System.Data.DataColumn columnmm_contocontr;
+            
+            private global::System.Data.DataColumn columnmm_codcena;
+            
+            private global::System.Data.DataColumn columnmm_desint;
+            
+            private global::System.Data.DataColumn columnmm_codvuo;
+            
+            private global::System.Data.DataColumn columnmm_vprovv;
+            
+            private global::System.Data.DataColumn columnmm_vprovv2;
+            
+            private global::System.Data.DataColumn columnmm_ump;
+            
+            private global::System.Data.DataColumn columnmm_note;
+            
+            private global::System.Data.DataColumn columnmm_numpac;
+            
+            private global::System.Data.DataColumn columnmm_codclie;
+            
+            private global::System.Data.DataColumn columnmm_prtipo;
+            
+            private global::System.Data.DataColumn columnmm_pranno;
+            
+            private global::System.Data.DataColumn columnmm_prserie;
+            
+            private global::System.Data.DataColumn columnmm_prnum;
+            
+            private global::System.Data.DataColumn columnmm_prriga;
+            
+            private global::System.Data.DataColumn columnmm_cltipo;
+            
+            private global::System.Data.DataColumn columnmm_clanno;
+            
+            private global::System.Data.DataColumn columnmm_clserie;
+            
+            private global::System.Data.DataColumn columnmm_clnum;
+            
+            private global::System.Data.DataColumn columnmm_clriga;
+            
+            private global::System.Data.DataColumn columnmm_nptipo;
+            
+            private global::System.Data.DataColumn columnmm_npanno;
+            
+            private global::System.Data.DataColumn columnmm_npserie;
+            
+            private global::System.Data.DataColumn columnmm_npnum;
+            
+            private global::System.Data.DataColumn columnmm_npriga;
+            
+            private global::System.Data.DataColumn columnmm_npqtadis;
+            
+            private global::System.Data.DataColumn columnmm_npcoldis;
+            
+            private global::System.Data.DataColumn columnmm_npvaldis;
+            
+            private global::System.Data.DataColumn columnmm_npsalcon;
+            
+            private global::System.Data.DataColumn columnmm_nprcoleva;
+            
+            private global::System.Data.DataColumn columnmm_nprquaeva;
+            
+            private global::System.Data.DataColumn columnmm_nprflevas;
+            
+            private global::System.Data.DataColumn columnmm_nprvalore;
+            
+            private global::System.Data.DataColumn columnmm_misura1;
+            
+            private global::System.Data.DataColumn columnmm_misura2;
+            
+            private global::System.Data.DataColumn columnmm_misura3;
+            
+            private global::System.Data.DataColumn columnmm_ultagg;
+            
+            private global::System.Data.DataColumn columnmm_perqta;
+            
+            private global::System.Data.DataColumn columnmm_flkit;
+            
+            private global::System.Data.DataColumn columnmm_ktriga;
+            
+            private global::System.Data.DataColumn columnmm_prezivav;
+            
+            private global::System.Data.DataColumn columnmm_valorev;
+            
+            private global::System.Data.DataColumn columnmm_valdisimpv;
+            
+            private global::System.Data.DataColumn columnmm_numpacv;
+            
+            private global::System.Data.DataColumn columnmm_npvaldisv;
+            
+            private global::System.Data.DataColumn columnmm_nprvalorev;
+            
+            private global::System.Data.DataColumn columnmm_costorel;
+            
+            private global::System.Data.DataColumn columnmm_datini;
+            
+            private global::System.Data.DataColumn columnmm_datfin;
+            
+            private global::System.Data.DataColumn columnmm_actipo;
+            
+            private global::System.Data.DataColumn columnmm_acanno;
+            
+            private global::System.Data.DataColumn columnmm_acserie;
+            
+            private global::System.Data.DataColumn columnmm_acnum;
+            
+            private global::System.Data.DataColumn columnmm_scont4;
+            
+            private global::System.Data.DataColumn columnmm_scont5;
+            
+            private global::System.Data.DataColumn columnmm_scont6;
+            
+            private global::System.Data.DataColumn columnmm_cctipo;
+            
+            private global::System.Data.DataColumn columnmm_ccanno;
+            
+            private global::System.Data.DataColumn columnmm_ccserie;
+            
+            private global::System.Data.DataColumn columnmm_ccnum;
+            
+            private global::System.Data.DataColumn columnmm_ccriga;
+            
+            private global::System.Data.DataColumn columnmm_numpex;
+            
+            private global::System.Data.DataColumn columnmm_flprznet;
+            
+            private global::System.Data.DataColumn columnmm_flforf;
+            
+            private global::System.Data.DataColumn columnmm_verdb;
+            
+            private global::System.Data.DataColumn columnmm_umprz;
+            
+            private global::System.Data.DataColumn columnmm_qtap;
+            
+            private global::System.Data.DataColumn columnmm_przp;
+            
+            private global::System.Data.DataColumn columnmm_przpval;
+            
+            private global::System.Data.DataColumn columnmm_przpiva;
+            
+            private global::System.Data.DataColumn columnmm_qtapdis;
+            
+            private global::System.Data.DataColumn columnmm_npqtapdis;
+            
+            private global::System.Data.DataColumn columnmm_nprqtapeva;
+            
+            private global::System.Data.DataColumn columnmm_fase;
+            
+            private global::System.Data.DataColumn columnmm_codlavo;
+            
+            private global::System.Data.DataColumn columnmm_pmtaskid;
+            
+            private global::System.Data.DataColumn columnmm_pmsalcon;
+            
+            private global::System.Data.DataColumn columnmm_pmqtadis;
+            
+            private global::System.Data.DataColumn columnmm_pmvaldis;
+            
+            private global::System.Data.DataColumn columnmm_ubicaz;
+            
+            private global::System.Data.DataColumn columnmm_codtpro;
+            
+            private global::System.Data.DataColumn columnmm_tctaglia;
+            
+            private global::System.Data.DataColumn columnmm_tcindtagl;
+            
+            private global::System.Data.DataColumn columnmm_coddivi;
+            
+            private global::System.Data.DataColumn columnmm_scontp;
+            
+            private global::System.Data.DataColumn columnmm_scontv;
+            
+            private global::System.Data.DataColumn columnmm_codrepc;
+            
+            private global::System.Data.DataColumn columnmm_opnome;
+            
+            private global::System.Data.DataColumn columnmm_codrepr1;
+            
+            private global::System.Data.DataColumn columnmm_codrepr2;
+            
+            private global::System.Data.DataColumn columnmm_codrepr3;
+            
+            private global::System.Data.DataColumn columnmm_codrepr4;
+            
+            private global::System.Data.DataColumn columnmm_codrepr5;
+            
+            private global::System.Data.DataColumn columnmm_codrepr6;
+            
+            private global::System.Data.DataColumn columnmm_cvtipo;
+            
+            private global::System.Data.DataColumn columnmm_cvanno;
+            
+            private global::System.Data.DataColumn columnmm_cvserie;
+            
+            private global::System.Data.DataColumn columnmm_cvnum;
+            
+            private global::System.Data.DataColumn columnmm_cvriga;
+            
+            private global::System.Data.DataColumn columnmm_codrepr1out;
+            
+            private global::System.Data.DataColumn columnmm_codrepr2out;
+            
+            private global::System.Data.DataColumn columnmm_codrepr3out;
+            
+            private global::System.Data.DataColumn columnmm_codrepr4out;
+            
+            private global::System.Data.DataColumn columnmm_codrepr5out;
+            
+            private global::System.Data.DataColumn columnmm_codrepr6out;
+            
+            private global::System.Data.DataColumn columnmm_tiporiga;
+            
+            private global::System.Data.DataColumn columnmm_flprzmod;
+            
+            private global::System.Data.DataColumn columnmm_flsc1mod;
+            
+            private global::System.Data.DataColumn columnmm_flsc2mod;
+            
+            private global::System.Data.DataColumn columnmm_flsc3mod;
+            
+            private global::System.Data.DataColumn columnmm_flsc4mod;
+            
+            private global::System.Data.DataColumn columnmm_flsc5mod;
+            
+            private global::System.Data.DataColumn columnmm_flsc6mod;
+            
+            private global::System.Data.DataColumn columnmm_flprov1mod;
+            
+            private global::System.Data.DataColumn columnmm_flprov2mod;
+            
+            private global::System.Data.DataColumn columnmm_scpercdiff;
+            
+            private global::System.Data.DataColumn columnmm_scvaldiff;
+            
+            private global::System.Data.DataColumn columnmm_prov1percdiff;
+            
+            private global::System.Data.DataColumn columnmm_prov1valdiff;
+            
+            private global::System.Data.DataColumn columnmm_prov2percdiff;
+            
+            private global::System.Data.DataColumn columnmm_prov2valdiff;
+            
+            private global::System.Data.DataColumn columnmm_hhrifcli;
+            
+            private global::System.Data.DataColumn columnmm_hhcheck;
+            
+            private global::System.Data.DataColumn columnmm_hhnc;
+            
+            private global::System.Data.DataColumn columnmm_hhidrecutwin;
+            
+            private global::System.Data.DataColumn columnmm_hhordine;
+            
+            private global::System.Data.DataColumn columnmm_hhposizione;
+            
+            private global::System.Data.DataColumn columnmm_hhutwinguid;
+            
+            private global::System.Data.DataColumn columnmm_hhprezzoplus;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public vw_gest_movmagDataTable() {
+                this.TableName = "vw_gest_movmag";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vw_gest_movmagRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(vw_gest_movmagRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents the strongly named DataTable class.
+        ///</summary>
+        public partial class vw_gest_testmagDataTable : global::System.Data.TypedTableBase<vw_gest_testmagRow> {
+            
+            private global::System.Data.DataColumn columnts;
+            
+            private global::System.Data.DataColumn columncodditt;
+            
+            private global::System.Data.DataColumn columntm_conto;
+            
+            private global::System.Data.DataColumn columntm_tipork;
+            
+            private global::System.Data.DataColumn columntm_anno;
+            
+            private global::System.Data.DataColumn columntm_serie;
+            
+            private global::System.Data.DataColumn columntm_numdoc;
+            
+            private global::System.Data.DataColumn columntm_datdoc;
+            
+            private global::System.Data.DataColumn columntm_conto2;
+            
+            private global::System.Data.DataColumn columntm_riferim;
+            
+            private global::System.Data.DataColumn columntm_tipobf;
+            
+            private global::System.Data.DataColumn columntm_flfatt;
+            
+            private global::System.Data.DataColumn columntm_alffat;
+            
+            private global::System.Data.DataColumn columntm_numfat;
+            
+            private global::System.Data.DataColumn columntm_codpaga;
+            
+            private global::System.Data.DataColumn columntm_datapag;
+            
+            private global::System.Data.DataColumn columntm_codagen;
+            
+            private global::System.Data.DataColumn columntm_codrsta;
+            
+            private global::System.Data.DataColumn columntm_codport;
+            
+            private global::System.Data.DataColumn columntm_codntra;
+            
+            private global::System.Data.DataColumn columntm_listino;
+            
+            private global::System.Data.DataColumn columntm_controp;
+            
+            private global::System.Data.DataColumn columntm_scont1;
+            
+            private global::System.Data.DataColumn columntm_scont2;
+            
+            private global::System.Data.DataColumn columntm_scopag;
+            
+            private global::System.Data.DataColumn columntm_magaz;
+            
+            private global::System.Data.DataColumn columntm_magaz2;
+            
+            private global::System.Data.DataColumn columntm_bolli;
+            
+            private global::System.Data.DataColumn columntm_speinc;
+            
+            private global::System.Data.DataColumn columntm_speacc;
+            
+            private global::System.Data.DataColumn columntm_speaccv;
+            
+            private global::System.Data.DataColumn columntm_valuta;
+            
+            private global::System.Data.DataColumn columntm_cambio;
+            
+            private global::System.Data.DataColumn columntm_scorpo;
+            
+            private global::System.Data.DataColumn columntm_acuradi;
+            
+            private global::System.Data.DataColumn columntm_vettor;
+            
+            private global::System.Data.DataColumn columntm_dtiniz;
+            
+            private global::System.Data.DataColumn columntm_oriniz;
+            
+            private global::System.Data.DataColumn columntm_aspetto;
+            
+            private global::System.Data.DataColumn columntm_totcoll;
+            
+            private global::System.Data.DataColumn columntm_caustra;
+            
+            private global::System.Data.DataColumn columntm_peso;
+            
+            private global::System.Data.DataColumn columntm_flprov;
+            
+            private global::System.Data.DataColumn columntm_impprov;
+            
+            private global::System.Data.DataColumn columntm_totprov;
+            
+            private global::System.Data.DataColumn columntm_flcont;
+            
+            private global::System.Data.DataColumn columntm_totdoc;
+            
+            private global::System.Data.DataColumn columntm_pagato;
+            
+            private global::System.Data.DataColumn columntm_abbuono;
+            
+            private global::System.Data.DataColumn columntm_totomag;
+            
+            private global::System.Data.DataColumn columntm_codiva_1;
+            
+            private global::System.Data.DataColumn columntm_codiva_2;
+            
+            private global::System.Data.DataColumn columntm_codiva_3;
+            
+            private global::System.Data.DataColumn columntm_codiva_4;
+            
+            private global::System.Data.DataColumn columntm_codiva_5;
+            
+            private global::System.Data.DataColumn columntm_codiva_6;
+            
+            private global::System.Data.DataColumn columntm_codiva_7;
+            
+            private global::System.Data.DataColumn columntm_codiva_8;
+            
+            private global::System.Data.DataColumn columntm_imponib_1;
+            
+            private global::System.Data.DataColumn columntm_imponib_2;
+            
+            private global::System.Data.DataColumn columntm_imponib_3;
+            
+            private global::System.Data.DataColumn columntm_imponib_4;
+            
+            private global::System.Data.DataColumn columntm_imponib_5;
+            
+            private global::System.Data.DataColumn columntm_imponib_6;
+            
+            private global::System.Data.DataColumn columntm_imponib_7;
+            
+            private global::System.Data.DataColumn columntm_imponib_8;
+            
+            private global::System.Data.DataColumn columntm_imposta_1;
+            
+            private global::System.Data.DataColumn columntm_imposta_2;
+            
+            private global::System.Data.DataColumn columntm_imposta_3;
+            
+            private global::System.Data.DataColumn columntm_imposta_4;
+            
+            private global::System.Data.DataColumn columntm_imposta_5;
+            
+            private global::System.Data.DataColumn columntm_imposta_6;
+            
+            private global::System.Data.DataColumn columntm_imposta_7;
+            
+            private global::System.Data.DataColumn columntm_imposta_8;
+            
+            private global::System.Data.DataColumn columntm_flagiva_1;
+            
+            private global::System.Data.DataColumn columntm_flagiva_2;
+            
+            private global::System.Data.DataColumn columntm_flagiva_3;
+            
+            private global::System.Data.DataColumn columntm_flagiva_4;
+            
+            private global::System.Data.DataColumn columntm_flagiva_5;
+            
+            private global::System.Data.DataColumn columntm_flagiva_6;
+            
+            private global::System.Data.DataColumn columntm_flagiva_7;
+            
+            private global::System.Data.DataColumn columntm_flagiva_8;
+            
+            private global::System.Data.DataColumn columntm_datfat;
+            
+            private global::System.Data.DataColumn columntm_numprot;
+            
+            private global::System.Data.DataColumn columntm_nregiva;
+            
+            private global::System.Data.DataColumn columntm_annpar;
+            
+            private global::System.Data.DataColumn columntm_alfpar;
+            
+            private global::System.Data.DataColumn columntm_numpar;
+            
+            private global::System.Data.DataColumn columntm_porto;
+            
+            private global::System.Data.DataColumn columntm_codese;
+            
+            private global::System.Data.DataColumn columntm_coddest;
+            
+            private global::System.Data.DataColumn columntm_flspinc;
+            
+            private global::System.Data.DataColumn columntm_flbolli;
+            
+            private global::System.Data.DataColumn columntm_proforma;
+            
+            private global::System.Data.DataColumn columntm_flscdb;
+            
+            private global::System.Data.DataColumn columntm_coddest2;
+            
+            private global::System.Data.DataColumn columntm_codagen2;
+            
+            private global::System.Data.DataColumn columntm_impvuopr;
+            
+            private global::System.Data.DataColumn columntm_impvuore;
+            
+            private global::System.Data.DataColumn columntm_fleleff;
+            
+            private global::System.Data.DataColumn columntm_flelvuo;
+            
+            private global::System.Data.DataColumn columntm_totprov2;
+            
+            private global::System.Data.DataColumn columntm_imponibv_1;
+            
+            private global::System.Data.DataColumn columntm_imponibv_2;
+            
+            private global::System.Data.DataColumn columntm_imponibv_3;
+            
+            private global::System.Data.DataColumn columntm_imponibv_4;
+            
+            private global::System.Data.DataColumn columntm_imponibv_5;
+            
+            private global::System.Data.DataColumn columntm_imponibv_6;
+            
+            private global::System.Data.DataColumn columntm_imponibv_7;
+            
+            private global::System.Data.DataColumn columntm_imponibv_8;
+            
+            private global::System.Data.DataColumn columntm_impostav_1;
+            
+            private global::System.Data.DataColumn columntm_impostav_2;
+            
+            private global::System.Data.DataColumn columntm_impostav_3;
+            
+            private global::System.Data.DataColumn columntm_impostav_4;
+            
+            private global::System.Data.DataColumn columntm_impostav_5;
+            
+            private global::System.Data.DataColumn columntm_impostav_6;
+            
+            private global::System.Data.DataColumn columntm_impostav_7;
+            
+            private global::System.Data.DataColumn columntm_impostav_8;
+            
+            private global::System.Data.DataColumn columntm_totdocv;
+            
+            private global::System.Data.DataColumn columntm_note;
+            
+            private global::System.Data.DataColumn columntm_datregef;
+            
+            private global::System.Data.DataColumn columntm_numregef;
+            
+            private global::System.Data.DataColumn columntm_datregin;
+            
+            private global::System.Data.DataColumn columntm_numrgin;
+            
+            private global::System.Data.DataColumn columntm_causale;
+            
+            private global::System.Data.DataColumn columntm_totlordo;
+            
+            private global::System.Data.DataColumn columntm_totmerce;
+            
+            private global::System.Data.DataColumn columntm_totlordov;
+            
+            private global::System.Data.DataColumn columntm_totmercev;
+            
+            private global::System.Data.DataColumn columntm_codcena;
+            
+            private global::System.Data.DataColumn columntm_codaspe;
+            
+            private global::System.Data.DataColumn columntm_abi;
+            
+            private global::System.Data.DataColumn columntm_cab;
+            
+            private global::System.Data.DataColumn columntm_pesonetto;
+            
+            private global::System.Data.DataColumn columntm_datpar;
+            
+            private global::System.Data.DataColumn columntm_annfat;
+            
+            private global::System.Data.DataColumn columntm_tiporkfat;
+            
+            private global::System.Data.DataColumn columntm_commeca;
+            
+            private global::System.Data.DataColumn columntm_subcommeca;
+            
+            private global::System.Data.DataColumn columntm_datsca_1;
+            
+            private global::System.Data.DataColumn columntm_datsca_2;
+            
+            private global::System.Data.DataColumn columntm_datsca_3;
+            
+            private global::System.Data.DataColumn columntm_datsca_4;
+            
+            private global::System.Data.DataColumn columntm_datsca_5;
+            
+            private global::System.Data.DataColumn columntm_impsca_1;
+            
+            private global::System.Data.DataColumn columntm_impsca_2;
+            
+            private global::System.Data.DataColumn columntm_impsca_3;
+            
+            private global::System.Data.DataColumn columntm_impsca_4;
+            
+            private global::System.Data.DataColumn columntm_impsca_5;
+            
+            private global::System.Data.DataColumn columntm_vistato;
+            
+            private global::System.Data.DataColumn columntm_datregom;
+            
+            private global::System.Data.DataColumn columntm_numregom;
+            
+            private global::System.Data.DataColumn columntm_magimp;
+            
+            private global::System.Data.DataColumn columntm_banc1;
+            
+            private global::System.Data.DataColumn columntm_banc2;
+            
+            private global::System.Data.DataColumn columntm_flevas;
+            
+            private global::System.Data.DataColumn columntm_causcap;
+            
+            private global::System.Data.DataColumn columntm_ultagg;
+            
+            private global::System.Data.DataColumn columntm_vettor2;
+            
+            private global::System.Data.DataColumn columntm_bolliv;
+            
+            private global::System.Data.DataColumn columntm_speincv;
+            
+            private global::System.Data.DataColumn columntm_pagatov;
+            
+            private global::System.Data.DataColumn columntm_abbuonov;
+            
+            private global::System.Data.DataColumn columntm_totomagv;
+            
+            private global::System.Data.DataColumn columntm_impscav_1;
+            
+            private global::System.Data.DataColumn columntm_impscav_2;
+            
+            private global::System.Data.DataColumn columntm_impscav_3;
+            
+            private global::System.Data.DataColumn columntm_impscav_4;
+            
+            private global::System.Data.DataColumn columntm_impscav_5;
+            
+            private global::System.Data.DataColumn columntm_andescr1;
+            
+            private global::System.Data.DataColumn columntm_andescr2;
+            
+            private global::System.Data.DataColumn columntm_anindir;
+            
+            private global::System.Data.DataColumn columntm_ancap;
+            
+            private global::System.Data.DataColumn columntm_ancitta;
+            
+            private global::System.Data.DataColumn columntm_anprov;
+            
+            private global::System.Data.DataColumn columntm_ancodfis;
+            
+            private global::System.Data.DataColumn columntm_fattsep;
+            
+            private global::System.Data.DataColumn columntm_totriemrf;
+            
+            private global::System.Data.DataColumn columntm_totriemrfv;
+            
+            private global::System.Data.DataColumn columntm_salriemrf;
+            
+            private global::System.Data.DataColumn columntm_totacceva;
+            
+            private global::System.Data.DataColumn columntm_totaccevav;
+            
+            private global::System.Data.DataColumn columntm_salacceva;
+            
+            private global::System.Data.DataColumn columntm_dtcomiva;
+            
+            private global::System.Data.DataColumn columntm_ccambiati;
+            
+            private global::System.Data.DataColumn columntm_speimb;
+            
+            private global::System.Data.DataColumn columntm_speimbv;
+            
+            private global::System.Data.DataColumn columntm_diffda;
+            
+            private global::System.Data.DataColumn columntm_diffiva;
+            
+            private global::System.Data.DataColumn columntm_cosdog;
+            
+            private global::System.Data.DataColumn columntm_costrasp;
+            
+            private global::System.Data.DataColumn columntm_cosvar1;
+            
+            private global::System.Data.DataColumn columntm_cosvar2;
+            
+            private global::System.Data.DataColumn columntm_cosvar3;
+            
+            private global::System.Data.DataColumn columntm_tippaga_1;
+            
+            private global::System.Data.DataColumn columntm_tippaga_2;
+            
+            private global::System.Data.DataColumn columntm_tippaga_3;
+            
+            private global::System.Data.DataColumn columntm_tippaga_4;
+            
+            private global::System.Data.DataColumn columntm_tippaga_5;
+            
+            private global::System.Data.DataColumn columntm_codbanc;
+            
+            private global::System.Data.DataColumn columntm_opnome;
+            
+            private global::System.Data.DataColumn columntm_tippaga_6;
+            
+            private global::System.Data.DataColumn columntm_tippaga_7;
+            
+            private global::System.Data.DataColumn columntm_tippaga_8;
+            
+            private global::System.Data.DataColumn columntm_impscav_6;
+            
+            private global::System.Data.DataColumn columntm_impscav_7;
+            
+            private global::System.Data.DataColumn columntm_impscav_8;
+            
+            private global::System.Data.DataColumn columntm_datsca_6;
+            
+            private global::System.Data.DataColumn columntm_datsca_7;
+            
+            private global::System.Data.DataColumn columntm_datsca_8;
+            
+            private global::System.Data.DataColumn columntm_impsca_6;
+            
+            private global::System.Data.DataColumn columntm_impsca_7;
+            
+            private global::System.Data.DataColumn columntm_impsca_8;
+            
+            private global::System.Data.DataColumn columntm_autpag;
+            
+            private global::System.Data.DataColumn columntm_annotco;
+            
+            private global::System.Data.DataColumn columntm_codstag;
+            
+            private global::System.Data.DataColumn columntm_codcfam;
+            
+            private global::System.Data.DataColumn columntm_idpick;
+            
+            private global::System.Data.DataColumn columntm_codchia;
+            
+            private global::System.Data.DataColumn columntm_numcontr;
+            
+            private global::System.Data.DataColumn columntm_rinnid;
+            
+            private global::System.Data.DataColumn columntm_codattc;
+            
+            private global::System.Data.DataColumn columntm_contfatt;
+            
+            private global::System.Data.DataColumn columntm_coddivi;
+            
+            private global::System.Data.DataColumn columntm_codcli;
+            
+            private global::System.Data.DataColumn columntm_codpaga2;
+            
+            private global::System.Data.DataColumn columntm_pagato2;
+            
+            private global::System.Data.DataColumn columntm_datapag2;
+            
+            private global::System.Data.DataColumn columntm_resto;
+            
+            private global::System.Data.DataColumn columntm_intra;
+            
+            private global::System.Data.DataColumn columntm_codmodi;
+            
+            private global::System.Data.DataColumn columntm_coderog;
+            
+            private global::System.Data.DataColumn columntm_paepag;
+            
+            private global::System.Data.DataColumn columntm_intrarettif;
+            
+            private global::System.Data.DataColumn columntm_sezdogrif;
+            
+            private global::System.Data.DataColumn columntm_annorif;
+            
+            private global::System.Data.DataColumn columntm_trimrif;
+            
+            private global::System.Data.DataColumn columntm_meserif;
+            
+            private global::System.Data.DataColumn columntm_protrif;
+            
+            private global::System.Data.DataColumn columntm_sez3rif;
+            
+            private global::System.Data.DataColumn columntm_numdoc2;
+            
+            private global::System.Data.DataColumn columntm_numpro2;
+            
+            private global::System.Data.DataColumn columntm_alfpro;
+            
+            private global::System.Data.DataColumn columntm_alfpro2;
+            
+            private global::System.Data.DataColumn columntm_datcreaz;
+            
+            private global::System.Data.DataColumn columntm_orcreaz;
+            
+            private global::System.Data.DataColumn columntm_opcreaz;
+            
+            private global::System.Data.DataColumn columntm_cup;
+            
+            private global::System.Data.DataColumn columntm_cig;
+            
+            private global::System.Data.DataColumn columntm_riferimpa;
+            
+            private global::System.Data.DataColumn columntm_tsnocomun;
+            
+            private global::System.Data.DataColumn columntm_hhidws;
+            
+            private global::System.Data.DataColumn columntm_hhidutws;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public vw_gest_testmagDataTable() {
+                this.TableName = "vw_gest_testmag";
+                this.BeginInit();
+                this.InitClass();
+                this.EndInit();
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataColumn tm_opcreazColumn {
+                get {
+                    return this.columntm_opcreaz;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataColumn tm_cupColumn {
+                get {
+                    return this.columntm_cup;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataColumn tm_cigColumn {
+                get {
+                    return this.columntm_cig;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataColumn tm_riferimpaColumn {
+                get {
+                    return this.columntm_riferimpa;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataColumn tm_hhidwsColumn {
+                get {
+                    return this.columntm_hhidws;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public global::System.Data.DataColumn tm_hhidutwsColumn {
+                get {
+                    return this.columntm_hhidutws;
+                }
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            protected override global::System.Data.DataRow NewRowFromBuilder(global::System.Data.DataRowBuilder builder) {
+                return new vw_gest_testmagRow(builder);
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            protected override global::System.Type GetRowType() {
+                return typeof(vw_gest_testmagRow);
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public class vw_gest_articoRow : global::System.Data.DataRow {
+            
+            private vw_gest_articoDataTable tablevw_gest_artico;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            internal vw_gest_articoRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablevw_gest_artico = ((vw_gest_articoDataTable)(this.Table));
+            }
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            public string ar_descr {
+                get {
+                    return ((string)(this[this.tablevw_gest_artico.ar_descrColumn]));
+                }
+                set {
+                    this[this.tablevw_gest_artico.ar_descrColumn] = value;
+                }
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public class vw_gest_movmagRow : global::System.Data.DataRow {
+            
+            private vw_gest_movmagDataTable tablevw_gest_movmag;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            internal vw_gest_movmagRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablevw_gest_movmag = ((vw_gest_movmagDataTable)(this.Table));
+            }
+        }
+        
+        /// <summary>
+        ///Represents strongly named DataRow class.
+        ///</summary>
+        public partial class vw_gest_testmagRow : global::System.Data.DataRow {
+            
+            private vw_gest_testmagDataTable tablevw_gest_testmag;
+            
+            [global::System.Diagnostics.DebuggerNonUserCodeAttribute()]
+            [global::System.CodeDom.Compiler.GeneratedCodeAttribute("System.Data.Design.TypedDataSetGenerator", "15.0.0.0")]
+            internal vw_gest_testmagRow(global::System.Data.DataRowBuilder rb) : 
+                    base(rb) {
+                this.tablevw_gest_testmag = ((vw_gest_testmagDataTable)(this.Table));
             }
         }
     }

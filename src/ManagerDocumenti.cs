@@ -173,8 +173,8 @@ namespace BarPick
         /// <summary>
         /// Adds the row quantity to QtaCaricata or QtaScaricata (NULL counts as 0, e.g. NULL + 5 =
         /// 5) and stamps the matching date. Only the first row is used. Column names come from
-        /// fixed literals, never from input. Stato is always set to STATO_CARICATO, for unloads
-        /// too.
+        /// fixed literals, never from input. Stato becomes STATO_CARICATO for a load and
+        /// STATO_SCARICATO for an unload.
         /// </summary>
         private void impostaCarico(Documento doc)
         {
@@ -194,7 +194,7 @@ namespace BarPick
             string sql = "UPDATE [dbo].[MagConf] SET [" + fldDataMovimento + "] = @DataMov ,[Stato] = @Stato ,[" + fldStatoMovimento + "] = coalesce([" + fldStatoMovimento + "],0) + @Qta WHERE ID=@ID";
             SqlCommand dbcmd = new SqlCommand(sql, cnn);
             dbcmd.Parameters.AddWithValue("@DataMov", doc.DtaOrdine());
-            dbcmd.Parameters.AddWithValue("@Stato",STATO_CARICATO);
+            dbcmd.Parameters.AddWithValue("@Stato", doc.Tipo == Documento.TipoBF.ArrivoMerce ? STATO_CARICATO : STATO_SCARICATO);
             dbcmd.Parameters.AddWithValue("@Qta", doc.Righe[0].Quantita);
             dbcmd.Parameters.AddWithValue("@ID", doc.IdConf);
             dbcmd.ExecuteNonQuery();
@@ -365,10 +365,9 @@ namespace BarPick
                     elem = xmldoc.CreateElement("IDUtente"); elem.InnerText = utente; xmldoc.DocumentElement.AppendChild(elem);
                     elem = xmldoc.CreateElement("tipo"); elem.InnerText = "Z"; xmldoc.DocumentElement.AppendChild(elem);
                     DateTime dt;
-                    // Data() yields "yyyyMMdd", which DateTime.TryParse may not accept, in which
-                    // case the current time is used; both come from construction time or now, so
-                    // the year and dates usually agree.
-                    if (!DateTime.TryParse(Data(), out dt))
+                    // Data() yields "yyyyMMdd", so it is parsed in that form; the current time is
+                    // used only if it cannot be read.
+                    if (!DateTime.TryParseExact(Data(), "yyyyMMdd", System.Globalization.CultureInfo.InvariantCulture, System.Globalization.DateTimeStyles.None, out dt))
                         dt = DateTime.Now;
                     elem = xmldoc.CreateElement("anno"); elem.InnerText = dt.Year.ToString(); xmldoc.DocumentElement.AppendChild(elem);
                     elem = xmldoc.CreateElement("serie"); elem.InnerText = "E"; xmldoc.DocumentElement.AppendChild(elem);

@@ -1514,4 +1514,135 @@ namespace BarPick.BusService {
             }
         }
     }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.norletor.biz/BUSService")]
+    public partial class Resp : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        private int idField;
+        
+        private bool esitoField;
+        
+        private string rifoutField;
+        
+        private string errDescField;
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=0)]
+        public int ID {
+            get {
+                return this.idField;
+            }
+            set {
+                this.idField = value;
+                this.RaisePropertyChanged("ID");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=1)]
+        public bool Esito {
+            get {
+                return this.esitoField;
+            }
+            set {
+                this.esitoField = value;
+                this.RaisePropertyChanged("Esito");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=2)]
+        public string Rifout {
+            get {
+                return this.rifoutField;
+            }
+            set {
+                this.rifoutField = value;
+                this.RaisePropertyChanged("Rifout");
+            }
+        }
+        
+        [System.Xml.Serialization.XmlElementAttribute(Order=3)]
+        public string ErrDesc {
+            get {
+                return this.errDescField;
+            }
+            set {
+                this.errDescField = value;
+                this.RaisePropertyChanged("ErrDesc");
+            }
+        }
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "4.8.3752.0")]
+    [System.SerializableAttribute()]
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.ComponentModel.DesignerCategoryAttribute("code")]
+    [System.Xml.Serialization.XmlIncludeAttribute(typeof(RigaDocumentoEx))]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.orderhub.example/BUSService")]
+    public class RigaDocumento : object, System.ComponentModel.INotifyPropertyChanged {
+        
+        public event System.ComponentModel.PropertyChangedEventHandler PropertyChanged;
+        
+        protected void RaisePropertyChanged(string propertyName) {
+            System.ComponentModel.PropertyChangedEventHandler propertyChanged = this.PropertyChanged;
+            if ((propertyChanged != null)) {
+                propertyChanged(this, new System.ComponentModel.PropertyChangedEventArgs(propertyName));
+            }
+        }
+    }
+    
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.norletor.biz/BUSService", ConfigurationName="BusService.BUSServiceSoap")]
+    public interface BUSServiceSoap {
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.norletor.biz/BUSService/Inizializza", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        BarPick.BusService.Resp Inizializza(string utente, string password);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.norletor.biz/BUSService/NuovoDocumentoXML", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        BarPick.BusService.Resp NuovoDocumentoXML(string xml);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.norletor.biz/BUSService/NuovaRigaDocumentoXML", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        BarPick.BusService.Resp NuovaRigaDocumentoXML(string xml);
+        
+        [System.ServiceModel.OperationContractAttribute(Action="http://www.norletor.biz/BUSService/SalvaDocumento", ReplyAction="*")]
+        [System.ServiceModel.XmlSerializerFormatAttribute(SupportFaults=true)]
+        BarPick.BusService.Resp SalvaDocumento(int id);
+    }
+    
+    [System.Diagnostics.DebuggerStepThroughAttribute()]
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
+    public partial class BUSServiceSoapClient : System.ServiceModel.ClientBase<BarPick.BusService.BUSServiceSoap>, BarPick.BusService.BUSServiceSoap {
+        
+        public BUSServiceSoapClient() {
+        }
+        
+        public BarPick.BusService.Resp Inizializza(string utente, string password) {
+            return base.Channel.Inizializza(utente, password);
+        }
+        
+        public BarPick.BusService.Resp NuovoDocumentoXML(string xml) {
+            return base.Channel.NuovoDocumentoXML(xml);
+        }
+        
+        public BarPick.BusService.Resp NuovaRigaDocumentoXML(string xml) {
+            return base.Channel.NuovaRigaDocumentoXML(xml);
+        }
+        
+        public BarPick.BusService.Resp SalvaDocumento(int id) {
+            return base.Channel.SalvaDocumento(id);
+        }
+    }
 }
