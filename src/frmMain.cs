@@ -33,11 +33,11 @@ namespace BarPick
                 cnn.Open();
                 manager = new ManagerDocumenti(cnn);
                 magConf = new MagConf(cnn, log4net.LogManager.GetLogger("MagConf"));
+                Aggiorna();
                 gridConfezioni.DataSource = confezioni;
                 gridArticoli.DataSource = dataSet.vw_gest_artico;
                 gridDocumenti.DataSource = dataSet.vw_gest_testmag;
                 gridMovimenti.DataSource = dataSet.vw_gest_movmag;
-                Aggiorna();
             });
         }
 

@@ -1,0 +1,40 @@
+// Stand-in for the network label printer (a device): raw TCP, each connection is one job, written
+// whole to a new numbered file in the labels folder.
+using System.Net;
+using System.Net.Sockets;
+
+namespace Servers;
+
+class LabelPrinter(string folder)
+{
+    private readonly object gate = new();
+
+    public void Start(int port)
+    {
+        Directory.CreateDirectory(folder);
+        var listener = new TcpListener(IPAddress.Loopback, port);
+        listener.Start();
+        new Thread(() =>
+        {
+            while (true)
+            {
+                TcpClient client = listener.AcceptTcpClient();
+                Task.Run(() => Receive(client));
+            }
+        }) { IsBackground = true }.Start();
+    }
+
+    private void Receive(TcpClient client)
+    {
+        using (client)
+        {
+            var job = new MemoryStream();
+            client.GetStream().CopyTo(job);
+            lock (gate)
+            {
+                int number = Directory.GetFiles(folder, "label-*.zpl").Length + 1;
+                File.WriteAllBytes(Path.Combine(folder, $"label-{number:D4}.zpl"), job.ToArray());
+            }
+        }
+    }
+}
