@@ -33,7 +33,9 @@ class LabelPrinter(string folder)
             lock (gate)
             {
                 int number = Directory.GetFiles(folder, "label-*.zpl").Length + 1;
-                File.WriteAllBytes(Path.Combine(folder, $"label-{number:D4}.zpl"), job.ToArray());
+                string file = Path.Combine(folder, $"label-{number:D4}.zpl");
+                File.WriteAllBytes(file + ".tmp", job.ToArray());
+                File.Move(file + ".tmp", file);
             }
         }
     }
