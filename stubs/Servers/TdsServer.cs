@@ -1,5 +1,5 @@
 // Stand-in for SQL Server: speaks TDS 7.4 on loopback (no encryption, any login) and runs the SQL
-// it receives, batches and sp_executesql calls, on a SQLite database file. Result columns take
+// it receives, batches and sp_executesql or prepared calls, on a SQLite database file. Result columns take
 // their TDS type from the SQLite column's declared type, or from the values where there is none.
 // Only what the project's SQL needs is bridged: the dbo. prefix and GETDATE().
 using System.Globalization;
