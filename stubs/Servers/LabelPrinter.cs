@@ -1,6 +1,5 @@
 // Stand-in for the network label printer (a device): raw TCP, each connection is one job, written
 // whole to a new numbered file in the labels folder.
-using System.Net;
 using System.Net.Sockets;
 
 namespace Servers;
@@ -12,16 +11,7 @@ class LabelPrinter(string folder)
     public void Start(int port)
     {
         Directory.CreateDirectory(folder);
-        var listener = new TcpListener(IPAddress.Loopback, port);
-        listener.Start();
-        new Thread(() =>
-        {
-            while (true)
-            {
-                TcpClient client = listener.AcceptTcpClient();
-                Task.Run(() => Receive(client));
-            }
-        }) { IsBackground = true }.Start();
+        Loopback.Accept(port, Receive);
     }
 
     private void Receive(TcpClient client)

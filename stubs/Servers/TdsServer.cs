@@ -3,7 +3,6 @@
 // their TDS type from the SQLite column's declared type, or from the values where there is none.
 // Only what the project's SQL needs is bridged: the dbo. prefix and GETDATE().
 using System.Globalization;
-using System.Net;
 using System.Net.Sockets;
 using System.Numerics;
 using System.Text;
@@ -36,19 +35,7 @@ class TdsServer
         }
     }
 
-    public void Start(int port)
-    {
-        var listener = new TcpListener(IPAddress.Loopback, port);
-        listener.Start();
-        new Thread(() =>
-        {
-            while (true)
-            {
-                TcpClient client = listener.AcceptTcpClient();
-                new Thread(() => Serve(client)) { IsBackground = true }.Start();
-            }
-        }) { IsBackground = true }.Start();
-    }
+    public void Start(int port) => Loopback.Accept(port, Serve);
 
     static string Bridge(string sql)
     {
