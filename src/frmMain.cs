@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System.Data;
 using System.Data.SqlClient;
 using System.Linq;
+using System.Threading.Tasks;
 using System.Windows.Forms;
 using BarPick.LogGestDataSetTableAdapters;
 
@@ -71,7 +72,8 @@ namespace BarPick
                     LogGestDataSet.vw_gest_articoRow articolo = dataSet.vw_gest_artico.FindBycoddittar_codart(Properties.Settings.Default.codditt, codArt);
                     documenti.Add(new ManagerDocumenti.Documento((int)confezione["ID"], tipo, codArt, articolo.ar_descr, (decimal)confezione["Qta"], Properties.Settings.Default.Magazzino, (string)confezione["Barcode"]));
                 }
-                manager.ImportaDocumento(documenti, Properties.Settings.Default.UtenteBUS, Properties.Settings.Default.PasswordBUS, true);
+                // Off the UI thread: under Mono the BUS client finishes its calls through the current SynchronizationContext, here the UI thread that waits.
+                Task.Run(() => manager.ImportaDocumento(documenti, Properties.Settings.Default.UtenteBUS, Properties.Settings.Default.PasswordBUS, true)).GetAwaiter().GetResult();
                 CaricaConfezioni();
             });
         }
