@@ -1,6 +1,6 @@
 // Stand-ins for the servers BarPick talks to and that cannot be had here, all on loopback:
 // SQL Server (TDS, the SQL run by SQLite), the ERP's BUS web service and the label printer.
-// Options: --db FILE --labels DIR --sql-port N --bus-port N --printer-port N --bus-user U --bus-password P
+// Options: --db FILE --labels DIR --sql-port N --bus-port N --printer-port N --bus-user U --bus-password P --bus-company C
 using Servers;
 
 var options = new Dictionary<string, string>
@@ -12,6 +12,7 @@ var options = new Dictionary<string, string>
     ["--printer-port"] = "9100",
     ["--bus-user"] = "barpick",
     ["--bus-password"] = "barpick",
+    ["--bus-company"] = "DEMO",
 };
 for (int i = 0; i + 1 < args.Length; i += 2)
 {
@@ -25,7 +26,7 @@ for (int i = 0; i + 1 < args.Length; i += 2)
 
 var sql = new TdsServer(options["--db"], AppContext.BaseDirectory);
 sql.Start(int.Parse(options["--sql-port"]));
-var bus = new BusService(options["--bus-user"], options["--bus-password"]);
+var bus = new BusService(options["--bus-user"], options["--bus-password"], options["--db"], options["--bus-company"]);
 bus.Start(int.Parse(options["--bus-port"]));
 var printer = new LabelPrinter(options["--labels"]);
 printer.Start(int.Parse(options["--printer-port"]));
