@@ -30,6 +30,7 @@ namespace BarPick
             int totaleEtichette = IDs.Count();
             foreach (int id in IDs)
             {
+                SqlDataReader rd = null;
                 try
                 {
                     // Ho volutamente invertito logica DescBreve/Desint perchè il produttore sbagliava ad assegnare i record sulla testata
@@ -37,8 +38,8 @@ namespace BarPick
                     SqlCommand dbcmd = new SqlCommand(sql, cnn);
                     dbcmd.Parameters.AddWithValue("@ID", id);
                     // The reader must be closed before the next command runs on the same
-                    // connection, so each branch below closes it explicitly.
-                    SqlDataReader rd = dbcmd.ExecuteReader();
+                    // connection, so each branch below closes it explicitly, and so does the catch.
+                    rd = dbcmd.ExecuteReader();
                     if (rd.Read())
                     {
                         string articolo = rd.GetString(0);
@@ -75,6 +76,7 @@ namespace BarPick
                 }
                 catch (Exception ex)
                 {
+                    rd?.Close();
                     log.Error("Errore nella stampa dell'etichetta " + id.ToString());
                     throw new Exception("Errore nella stampa dell'etichetta ", ex);
                 }

@@ -46,24 +46,31 @@ namespace BarPick.Tests
         }
 
         [Fact]
-        public void NoPrinterListeningIsReported()
+        public void NoPrinterListeningIsReportedAndTheConnectionStaysUsable()
         {
             int id = Db.NewPackage("FE500", 1m);
             var probe = new TcpListener(IPAddress.Loopback, 0);
             probe.Start();
             int closedPort = ((IPEndPoint)probe.LocalEndpoint).Port;
             probe.Stop();
-            Properties.Settings.Default["PortaStampante"] = closedPort;
-            try
+            using (SqlConnection cnn = Db.Open())
             {
-                Exception ex = Assert.Throws<Exception>(() => Stampa(id));
+                var magConf = new MagConf(cnn, log4net.LogManager.GetLogger("LabelTests"));
+                Properties.Settings.Default["PortaStampante"] = closedPort;
+                try
+                {
+                    Exception ex = Assert.Throws<Exception>(() => magConf.StampaEtichette(new List<int> { id }, "DEMO"));
 
-                Assert.Equal("Errore nella stampa dell'etichetta ", ex.Message);
-                Assert.IsType<SocketException>(ex.InnerException);
-            }
-            finally
-            {
-                Properties.Settings.Default["PortaStampante"] = 9100;
+                    Assert.Equal("Errore nella stampa dell'etichetta ", ex.Message);
+                    Assert.IsType<SocketException>(ex.InnerException);
+                }
+                finally
+                {
+                    Properties.Settings.Default["PortaStampante"] = 9100;
+                }
+
+                // The failed print leaves the shared connection free for the next one.
+                magConf.StampaEtichette(new List<int> { id }, "DEMO");
             }
         }
     }
