@@ -72,6 +72,7 @@ namespace BarPick
             }
             catch (Exception ex)
             {
+                busSrv.Abort();
                 throw new Exception("Errore nella creazione della sessione", ex);
             }
 
@@ -125,6 +126,7 @@ namespace BarPick
                     busResp = busSrv.SalvaDocumento(sessionID);
                     if (!busResp.Esito)
                         throw new Exception("Documento non salvato!\r\n" + busResp.ErrDesc);
+                    busSrv.Close();
 
                     // Must run before salvaMovConf, which reads the BUS_ fields set here.
                     documento.settaValoriBusiness(busResp.Rifout);
@@ -146,6 +148,7 @@ namespace BarPick
             }
             catch (Exception ex)
             {
+                busSrv.Abort();
                 throw new Exception("Errore nel salvataggio dell'ordine", ex);
             }
         }
