@@ -37,11 +37,11 @@ namespace BarPick
         }
 
 
-        public void ImportaDocumento(List<Documento> listaDoc, string utente, string passoword, bool CreaRecordMov)
+        public void ImportaDocumento(List<Documento> listaDoc, string utente, string password, bool CreaRecordMov)
         {
             foreach (Documento d in listaDoc)
             {
-                ImportaDocumento(d, utente, passoword, CreaRecordMov);
+                ImportaDocumento(d, utente, password, CreaRecordMov);
             }
         }
 
@@ -56,7 +56,7 @@ namespace BarPick
         /// writes come only after a successful save, so a failed service call leaves MagConf and
         /// MovConf untouched.
         /// </summary>
-        public void ImportaDocumento(Documento documento, string utente, string passoword, bool CreaRecordMov)
+        public void ImportaDocumento(Documento documento, string utente, string password, bool CreaRecordMov)
         {
             int sessionID;
             BusService.BUSServiceSoapClient busSrv = new BusService.BUSServiceSoapClient();
@@ -67,7 +67,7 @@ namespace BarPick
             {
                 // Any fault here is wrapped, so callers see "Errore nella creazione della
                 // sessione" with the service error as inner exception.
-                busResp = busSrv.Inizializza(utente, passoword);
+                busResp = busSrv.Inizializza(utente, password);
                 sessionID = busResp.ID;
             }
             catch (Exception ex)
