@@ -289,10 +289,10 @@ namespace BarPick
                 switch (Tipo)
                 {
                     case TipoBF.ArrivoMerce:
-                        tipobollafattura = 31;
+                        tipobollafattura = (int)TipoBF.ArrivoMerce;
                         break;
                     case TipoBF.Scarico:
-                        tipobollafattura = 32;
+                        tipobollafattura = (int)TipoBF.Scarico;
                         break;
                 }
             }
@@ -314,10 +314,10 @@ namespace BarPick
                 switch (Tipo)
                 {
                     case TipoBF.ArrivoMerce:
-                        tipobollafattura = 31;
+                        tipobollafattura = (int)TipoBF.ArrivoMerce;
                         break;
                     case TipoBF.Scarico:
-                        tipobollafattura = 32;
+                        tipobollafattura = (int)TipoBF.Scarico;
                         break;
                 }
             }
